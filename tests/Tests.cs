@@ -7,7 +7,7 @@ public class Tests
 	[Fact]
 	public void ConvertBinToTextEscapesBytesOutsidePrintable()
 	{
-		Assert.Equal("A{0x0A}\x7F{0x80}", PapUtils.ConvertBinToText(new byte[] { 65, 10, 127, 128 }));
+		Assert.Equal("A{0x0A}{0x7F}{0x80}", PapUtils.ConvertBinToText(new byte[] { 65, 10, 127, 128 }));
 	}
 
 	[Fact]

@@ -15,13 +15,12 @@ namespace Lordelin.Utils
 				{
 					s += "{0x" + string.Format("{0:X2}", b) + "}";
 				}
-				else if (b > 127)
+				else if (b >= 127)
 				{
 					s += "{0x" + string.Format("{0:X2}", b) + "}";
 				}
 				else
 				{
-					// Byte 127 also lands here and is output as a raw character, not escaped.
 					s += (char)b;
 				}
 			}
