@@ -1,5 +1,5 @@
-#:project ../001_LordelinUtils/Lordelin.Utils.csproj
-#:project ../002_LordelinSpinelSpinel97DeviceQuid/Lordelin.Spinel.Spinel97.Device.Quido.csproj
+#:project ../Lordelin.Utils/Lordelin.Utils.csproj
+#:project ../Lordelin.Spinel.Spinel97.Device.Quido/Lordelin.Spinel.Spinel97.Device.Quido.csproj
 using Lordelin.Spinel.Spinel97.Device.Quido;
 using Lordelin.Utils;
 
